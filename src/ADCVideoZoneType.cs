@@ -1,0 +1,5 @@
+public enum ADCVideoZoneType {
+  None,
+  Interstitial,
+  V4VC
+}

@@ -1,0 +1,8 @@
+namespace ChartboostSDK {
+    public enum CBClickError {
+        UriInvalid,
+        UriUnrecognized,
+        AgeGateFailure,
+        Internal
+    }
+}

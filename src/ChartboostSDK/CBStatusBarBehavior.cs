@@ -1,0 +1,7 @@
+namespace ChartboostSDK {
+    public enum CBStatusBarBehavior {
+        Ignore,
+        RespectButtons,
+        Respect
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public enum Location{
+
+	MainMenu,
+	Garage,
+	Preview,
+	Pause,
+	MissionEnd,
+	Quit,
+	MoreGames
+};

@@ -1,0 +1,52 @@
+using UnityEngine;
+[RequireComponent ( typeof ( AudioSource ) )]
+public class soundPlayer:MonoBehaviour
+{
+	private string[] awards={"Awesome","Amazing","Bang-up","Great","Groovy","Not Bad","Good","Hot","Good Enough","Super","You Rock"};
+	private TextMesh count;
+	private TextMesh award;
+	private int cpAmount;
+	private int cpPickedUp;
+	private string lastCPname="StartPoint";
+	public string LastCPname{get{return lastCPname;}private set{lastCPname=value;}}
+	
+	private void Start()
+	{
+		Transform main_ = GameObject.Find("MAIN").transform;//auf main
+		count =((Component)main_.FindChild("chepointCounter")).GetComponent<TextMesh>();
+		award =((Component)main_.FindChild("Award")).GetComponent<TextMesh>();		
+		try{
+				cpAmount=GameObject.Find("CheckPoints").transform.childCount;//the checkpoints
+			}catch{}
+		count.text=string.Empty;
+		award.text=string.Empty;
+	}
+	
+	public void GotCheckPoint(string checkPointName)
+	{
+		audio.Play();
+		int i=Random.Range(0,awards.Length);
+		award.text=awards[i];
+		cpPickedUp++;		
+		count.text=""+cpPickedUp+" of "+cpAmount;
+		LastCPname=checkPointName;	
+		((Component)award).GetComponent<Animator>().Play("fadeOut");
+		((Component)count).GetComponent<Animator>().Play("fadeOut");
+	}
+	
+	public void ShowGUI()
+	{
+		IsVisible(true);
+	}	
+	
+	public void HideGUI()
+	{
+		IsVisible(false);
+	}
+	
+	private void IsVisible(bool visible)
+	{	
+		((Component)count).gameObject.SetActive(visible);
+		((Component)award).gameObject.SetActive(visible);
+	}
+}
