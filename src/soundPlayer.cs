@@ -13,8 +13,8 @@ public class soundPlayer:MonoBehaviour
 	private void Start()
 	{
 		Transform main_ = GameObject.Find("MAIN").transform;//auf main
-		count =((Component)main_.FindChild("chepointCounter")).GetComponent<TextMesh>();
-		award =((Component)main_.FindChild("Award")).GetComponent<TextMesh>();		
+		count =main_.FindChild("chepointCounter").GetComponent<TextMesh>();
+		award =main_.FindChild("Award").GetComponent<TextMesh>();		
 		try{
 				cpAmount=GameObject.Find("CheckPoints").transform.childCount;//the checkpoints
 			}catch{}
@@ -30,8 +30,8 @@ public class soundPlayer:MonoBehaviour
 		cpPickedUp++;		
 		count.text=""+cpPickedUp+" of "+cpAmount;
 		LastCPname=checkPointName;	
-		((Component)award).GetComponent<Animator>().Play("fadeOut");
-		((Component)count).GetComponent<Animator>().Play("fadeOut");
+		award.GetComponent<Animator>().Play("fadeOut");
+		count.GetComponent<Animator>().Play("fadeOut");
 	}
 	
 	public void ShowGUI()
@@ -46,7 +46,7 @@ public class soundPlayer:MonoBehaviour
 	
 	private void IsVisible(bool visible)
 	{	
-		((Component)count).gameObject.SetActive(visible);
-		((Component)award).gameObject.SetActive(visible);
+		count.gameObject.SetActive(visible);
+		award.gameObject.SetActive(visible);
 	}
 }
