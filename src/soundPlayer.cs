@@ -36,15 +36,15 @@ public class soundPlayer:MonoBehaviour
 	
 	public void ShowGUI()
 	{
-		IsVisible(true);
+		SetVisible(true);
 	}	
 	
 	public void HideGUI()
 	{
-		IsVisible(false);
+		SetVisible(false);
 	}
 	
-	private void IsVisible(bool visible)
+	private void SetVisible(bool visible)
 	{	
 		count.gameObject.SetActive(visible);
 		award.gameObject.SetActive(visible);
