@@ -25,8 +25,7 @@ public class soundPlayer:MonoBehaviour
 	public void GotCheckPoint(string checkPointName)
 	{
 		audio.Play();
-		int i=Random.Range(0,awards.Length);
-		award.text=awards[i];
+		award.text=awards[Random.Range(0,awards.Length)];
 		cpPickedUp++;		
 		count.text=""+cpPickedUp+" of "+cpAmount;
 		LastCPname=checkPointName;	
